@@ -1,0 +1,6 @@
+namespace AltCover.Visualizer
+{
+    internal enum CoverageTool
+    {
+    }
+}
