@@ -14,3 +14,4 @@ using AltCover;
 [assembly: AssemblyMetadata("Branch", AssemblyVersionInformation.AssemblyMetadata_Branch)]
 [assembly: AssemblyMetadata("BuildTime", AssemblyVersionInformation.AssemblyMetadata_BuildTime)]
 [assembly: InternalsVisibleTo("AltCover.Async.Tests")]
+[assembly: InternalsVisibleTo("AltCover.Async.Example")]
