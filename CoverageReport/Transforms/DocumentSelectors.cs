@@ -20,10 +20,10 @@ namespace CoverageReport.Transforms
             }
 
             /// <summary>
-            /// Ignores the tool and the first two documents and hands back the third as the same
+            /// Ignores the tool and the first document and hands back the second as the same
             /// instance, unchanged; a null third argument comes back as null.
             /// </summary>
-            public override XDocument Invoke(CoverageTool x, XDocument a, XDocument document)
+            public override XDocument Invoke(CoverageTool tool, XDocument first, XDocument document)
             {
                 return document;
             }
